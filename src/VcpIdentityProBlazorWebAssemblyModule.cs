@@ -1,5 +1,4 @@
 using Ixtetor.Vcp.Identity.Pro.Blazor;
-using Ixtetor.Vcp.Identity.Pro.Blazor.Server.WebAssembly;
 using Ixtetor.Vcp.PermissionManagement.Blazor.WebAssembly;
 using Ixtetor.Vcp.SettingManagement.Blazor.WebAssembly;
 using Ixtetor.Vcp.Modularity;
